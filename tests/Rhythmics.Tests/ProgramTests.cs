@@ -1,0 +1,42 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Rhythmics.Tests
+{
+    public class ProgramTests
+    {
+        [Fact]
+        public void MainTracesAPictureFittedToTheWindow()
+        {
+            // The program never stops, so it runs on a background thread that ends with the test run.
+            new Thread(Program.Main) { IsBackground = true }.Start();
+            // The caption strings are filled once the trace is done; the picture then holds for 4 s.
+            Assert.True(SpinWait.SpinUntil(() => !string.IsNullOrEmpty(Program.TLL), TimeSpan.FromSeconds(90)));
+
+            // LL from 2 to 10 traces the tip of arm LL, so arms 1 to LL count toward the reach.
+            double[] radii = { Program.R1, Program.R2, Program.R3, Program.R4, Program.R5, Program.R6, Program.R7, Program.R8, Program.R9, Program.R10 };
+            Assert.InRange(radii.Take((int)Program.LL).Sum(Math.Abs), 0.9 * 280, 280);
+
+            Form window = Application.OpenForms[0];
+            Size area = Size.Empty;
+            var picture = new Bitmap(574, 574);
+            window.Invoke((Action)(() =>
+            {
+                area = window.ClientSize;
+                window.DrawToBitmap(picture, new Rectangle(0, 0, 574, 574));
+            }));
+            Assert.Equal(new Size(574, 574), area);
+            // Below the caption lines and inside the border only the trace and the centre pixel
+            // can leave anything but white.
+            int marked = 0;
+            for (int y = 64; y < 570; y++)
+                for (int x = 4; x < 570; x++)
+                    if (picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) marked++;
+            Assert.True(marked > 100, $"{marked} pixels other than white");
+        }
+    }
+}
