@@ -939,8 +939,8 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 			C = "";
 			Q = 0;
 			DrawFigures();
-			j.ar.df();
-			k.al.cw();
+			GraphUnit.FinalizeModule();
+			SystemUnit.FinalizeModule();
 		}
 		
 		public static void InitModule()
@@ -950,9 +950,9 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 			{
 				initialized = true;
 				PABCSystem.PABCSystem.IsConsoleApplication = false;
-				k.al.cv();
-				i.ao.cx();
-				j.ar.de();
+				SystemUnit.InitModule();
+				HelperUnit.InitModule();
+				GraphUnit.InitModule();
 			}
 		}
 		
