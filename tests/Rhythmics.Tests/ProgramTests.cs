@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Rhythmics.Tests
@@ -21,21 +20,11 @@ namespace Rhythmics.Tests
             double[] radii = { Program.R1, Program.R2, Program.R3, Program.R4, Program.R5, Program.R6, Program.R7, Program.R8, Program.R9, Program.R10 };
             Assert.InRange(radii.Take((int)Program.LL).Sum(Math.Abs), 0.9 * 280, 280);
 
-            Form window = Application.OpenForms[0];
-            Size area = Size.Empty;
-            var picture = new Bitmap(574, 574);
-            window.Invoke((Action)(() =>
-            {
-                area = window.ClientSize;
-                window.DrawToBitmap(picture, new Rectangle(0, 0, 574, 574));
-            }));
-            Assert.Equal(new Size(574, 574), area);
+            Bitmap picture = GraphicsWindow.Capture();
+            Assert.Equal(new Size(574, 574), picture.Size);
             // Below the caption lines and inside the border only the trace and the centre pixel
             // can leave anything but white.
-            int marked = 0;
-            for (int y = 64; y < 570; y++)
-                for (int x = 4; x < 570; x++)
-                    if (picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) marked++;
+            int marked = GraphicsWindow.Marked(picture, 4, 64, 570, 570);
             Assert.True(marked > 100, $"{marked} pixels other than white");
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 
 namespace d.SeraphsRhythmicsDEMO1200x600d.Tests
@@ -42,23 +41,13 @@ namespace d.SeraphsRhythmicsDEMO1200x600d.Tests
                 Assert.NotEqual(Field("XL" + joint) - 300, Field("XR" + joint) - 900);
             }
 
-            Form window = Application.OpenForms[0];
-            Size area = Size.Empty;
-            var picture = new Bitmap(1200, 600);
-            window.Invoke((Action)(() =>
-            {
-                area = window.ClientSize;
-                window.DrawToBitmap(picture, new Rectangle(0, 0, 1200, 600));
-            }));
-            Assert.Equal(new Size(1200, 600), area);
+            Bitmap picture = GraphicsWindow.Capture();
+            Assert.Equal(new Size(1200, 600), picture.Size);
             // Below the captions, inside the border and off the divider at x = 600, only the
             // traces and the centre pixels can leave anything but white.
             foreach (int left in new[] { 4, 604 })
             {
-                int marked = 0;
-                for (int y = 64; y < 596; y++)
-                    for (int x = left; x < left + 592; x++)
-                        if (picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) marked++;
+                int marked = GraphicsWindow.Marked(picture, left, 64, left + 592, 596);
                 Assert.True(marked > 100, $"{marked} pixels other than white in the half from x = {left}");
             }
         }
