@@ -88,7 +88,7 @@ namespace Rhythmics
                 // LL chooses which arm tip or tips get traced. Values 2 to 10 trace the tip of arm
                 // LL with a single line. The higher values handled below choose several tips and
                 // colours.
-                LL = Random(2, 10);
+                LL = Random(2, 54);
                 // Fixed alternating signs, so odd arms get positive rotation rates and even arms
                 // get negative ones, and neighbouring arms turn against each other.
                 W1 = 1;
