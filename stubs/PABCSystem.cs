@@ -14,7 +14,10 @@ namespace PABCSystem
 
     public static class PABCSystem
     {
-        private static readonly System.Random generator = new System.Random();
+        /// <summary>
+        /// Where Random draws its numbers; a test may put a generator of its own here.
+        /// </summary>
+        public static System.Random Generator = new System.Random();
 
         /// <summary>
         /// Set by the programs before the modules start. The stand-in always opens the graphics
@@ -27,7 +30,7 @@ namespace PABCSystem
         /// <summary>
         /// A whole number from a to b, both ends included.
         /// </summary>
-        public static int Random(int a, int b) => generator.Next(a, b + 1);
+        public static int Random(int a, int b) => Generator.Next(a, b + 1);
 
         /// <summary>
         /// The nearest whole number; halves go away from zero, as in Pascal.

@@ -986,12 +986,12 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 			{
 				// ZC is 0 on the first pass, so the random branch always runs first. ZC becomes
 				// Random(1, 5) after each pass. Values 2 and 4 pick fixed speed tables with new
-				// small radii (3 to 80). These branches keep LL, Z, the sign flags and the
-				// previous pass's phases, so they redraw the same joint layout with different
-				// arms.
+				// small radii (3 to 80, and 10 up for arm 1, so the fitting below can grow it).
+				// These branches keep LL, Z, the sign flags and the previous pass's phases, so
+				// they redraw the same joint layout with different arms.
 				if (ZC == 2)
 				{
-					R1 = PABCSystem.PABCSystem.Random(3, 80);
+					R1 = PABCSystem.PABCSystem.Random(10, 80);
 					R2 = PABCSystem.PABCSystem.Random(3, 80);
 					R3 = PABCSystem.PABCSystem.Random(3, 70);
 					R4 = PABCSystem.PABCSystem.Random(3, 70);
@@ -1014,7 +1014,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				}
 				else if (ZC == 4)
 				{
-					R1 = PABCSystem.PABCSystem.Random(3, 80);
+					R1 = PABCSystem.PABCSystem.Random(10, 80);
 					R2 = PABCSystem.PABCSystem.Random(3, 80);
 					R3 = PABCSystem.PABCSystem.Random(3, 70);
 					R4 = PABCSystem.PABCSystem.Random(3, 70);
@@ -1175,7 +1175,8 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						RR2 = R2;
 						if (RR2 < 0) RR2 *= -1;
 						// Each R is rounded after scaling. Growth therefore depends on at least
-						// one radius being large enough that 20/19 moves it by a whole unit.
+						// one radius being large enough that 20/19 moves it by a whole unit:
+						// 10 or more, as arm 1, which every layout fits, always is.
 						if (!(RR1 + RR2 < RR))
 							break;
 						R1 = PABCSystem.PABCSystem.Round(R1 * 20 / 19);

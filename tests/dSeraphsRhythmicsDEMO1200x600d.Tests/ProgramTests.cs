@@ -8,18 +8,21 @@ namespace d.SeraphsRhythmicsDEMO1200x600d.Tests
 {
     public class ProgramTests
     {
-        // The LL values whose radii are fitted over arms 1 to 4, 5, ... 9; the rest over all ten.
-        private static readonly int[][] fittedOver =
+        /// <summary>
+        /// Gives the number just above the lowest one asked for.
+        /// </summary>
+        private class NextToLowest : Random
         {
-            new[] { 4, 24 },
-            new[] { 5, 18, 25, 31, 45 },
-            new[] { 6, 19, 26, 32, 37 },
-            new[] { 7, 11, 20, 27, 33, 38, 46, 51 },
-            new[] { 8, 12, 15, 21, 28, 34, 39, 42 },
-            new[] { 9, 13, 16, 22, 29, 35, 40, 43, 47 },
-        };
+            public override int Next(int minValue, int maxValue) => minValue + 1;
+        }
 
         private static double Field(string name) => (double)typeof(Program).GetField(name).GetValue(null);
+
+        private static void AssertFittedToTheHalf()
+        {
+            int arms = FittedArms.Count((int)Program.LL);
+            Assert.InRange(Enumerable.Range(1, arms).Sum(arm => Math.Abs(Field("R" + arm))), 0.9 * 300, 300);
+        }
 
         [Fact]
         public void MainDrawsAStereoPair()
@@ -27,14 +30,13 @@ namespace d.SeraphsRhythmicsDEMO1200x600d.Tests
             // The program never stops, so it runs on a background thread that ends with the test run.
             new Thread(Program.Main) { IsBackground = true }.Start();
             Assert.True(SpinWait.SpinUntil(() => !string.IsNullOrEmpty(Program.TLL) && Program.N == Program.K, TimeSpan.FromSeconds(90)));
+            // From now on Random(a, b) gives a + 1, so the next pass takes the ZC 2 branch and
+            // keeps this pass's LL, with all new radii at 4 but the first arm's.
+            PABCSystem.PABCSystem.Generator = new NextToLowest();
             // The last step takes some 35 ms; then the pair holds for 4 s.
             Thread.Sleep(1000);
 
-            int ll = (int)Program.LL;
-            int group = Array.FindIndex(fittedOver, values => values.Contains(ll));
-            int arms = ll <= 3 ? ll : group >= 0 ? group + 4 : 10;
-            Assert.InRange(Enumerable.Range(1, arms).Sum(arm => Math.Abs(Field("R" + arm))), 0.9 * 300, 300);
-
+            AssertFittedToTheHalf();
             for (int joint = 1; joint <= 10; joint++)
             {
                 Assert.Equal(Field("YL" + joint), Field("YR" + joint), 9);
@@ -50,6 +52,11 @@ namespace d.SeraphsRhythmicsDEMO1200x600d.Tests
                 int marked = GraphicsWindow.Marked(picture, left, 64, left + 592, 596);
                 Assert.True(marked > 100, $"{marked} pixels other than white in the half from x = {left}");
             }
+
+            // The next pass starts drawing only once its radii are fitted.
+            Assert.True(SpinWait.SpinUntil(() => Program.N < Program.K, TimeSpan.FromSeconds(30)), "the radii were never fitted");
+            Assert.Equal(2, Program.ZC);
+            AssertFittedToTheHalf();
         }
     }
 }
