@@ -1741,9 +1741,9 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						YL9 = YL8 + -1 * R9 * PABCSystem.PABCSystem.Cos(((1 * N + F9) / Z9));
 						XL9A = XL8A + -1 * R9 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F9) / Z9)) - (1 * R9 * PABCSystem.PABCSystem.Sin(((2 * (N + 1) + F9) / Z9) * 1) / SB9 + 1 * R9 * PABCSystem.PABCSystem.Cos(((2 * (N + 1) + F9) / Z9) * 1) / SB9);
 						YL9A = YL8A + -1 * R9 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F9) / Z9));
-						XL10 = XL9 + -1 * R10 * PABCSystem.PABCSystem.Sin(((1 * N + F10) / Z10)) - (1 * R10 * PABCSystem.PABCSystem.Sin(((1 * N + F10) / Z7) * 1) / SB10 + 1 * R10 * PABCSystem.PABCSystem.Cos(((1 * N + F10) / Z10) * 1) / SB10);
+						XL10 = XL9 + -1 * R10 * PABCSystem.PABCSystem.Sin(((1 * N + F10) / Z10)) - (1 * R10 * PABCSystem.PABCSystem.Sin(((1 * N + F10) / Z10) * 1) / SB10 + 1 * R10 * PABCSystem.PABCSystem.Cos(((1 * N + F10) / Z10) * 1) / SB10);
 						YL10 = YL9 + -1 * R10 * PABCSystem.PABCSystem.Cos(((1 * N + F10) / Z10));
-						XL10A = XL9A + -1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z10)) - (1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z7) * 1) / SB10 + 1 * R10 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F10) / Z10) * 1) / SB10);
+						XL10A = XL9A + -1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z10)) - (1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z10) * 1) / SB10 + 1 * R10 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F10) / Z10) * 1) / SB10);
 						YL10A = YL9A + -1 * R10 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F10) / Z10));
 						// Mirror of the left chain at 1640. Only the sign in front of the wobble
 						// term changes, so every right joint has the same y as its left partner.
