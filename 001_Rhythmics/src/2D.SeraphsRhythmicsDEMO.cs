@@ -9,7 +9,7 @@ namespace Rhythmics
         {
             // Initialises the PascalABC.NET system, helper and graphics modules once, before any
             // window or text call below.
-            başlat();
+            InitModule();
             // Prepares the text file variable before the drawing loop starts.
             TextFileInit(ref F);
 

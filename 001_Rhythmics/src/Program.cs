@@ -16,20 +16,20 @@ namespace Rhythmics
             XLL1, YLL1, XLL1A, YLL1A, XLL2, YLL2, XLL2A, YLL2A, XLL3, YLL3, XLL3A, YLL3A, XLL4, YLL4, XLL4A, YLL4A, XLL5, YLL5, XLLA5, YLL5A, XLL6, YLL6, XLLA6, YLL6A, XLL7, YLL7, XLL7A, YLL7A,
             XLL8, YLL8, XLL8A, YLL8A, XLL9, YLL9, XLLA9, YLL9A, XLL10, YLL10, XLLA10, YLL10A; // основные переменные и их циклы и переменные соответствуют циркулям с окрашиванием 6-6.12
         public static short RF, RD, N, S, K, KA, WT, WL, H;
-        public static bool AY;
+        public static bool initialized;
 
         public const double XR = 300;
         public const double YR = 300;
 
         /// <summary>
-        /// Runs the module start-up only once: the AY flag makes a second call do nothing, so the
-        /// modules are never initialised twice.
+        /// Runs the module start-up only once: the initialized flag makes a second call do
+        /// nothing, so the modules are never initialised twice.
         /// </summary>
-        public static void başlat()
+        public static void InitModule()
         {
-            if (!AY)
+            if (!initialized)
             {
-                AY = true;
+                initialized = true;
                 // Set before the modules start so the program runs as a windowed graphics program
                 // rather than a console one.
                 IsConsoleApplication = false;
