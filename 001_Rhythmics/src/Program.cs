@@ -214,7 +214,7 @@ namespace Rhythmics
                 // The target reach is 280 pixels for the summed arm lengths. This replaces the 283
                 // set by the layout branch, so the traced tip stays 7 pixels inside the 287-pixel
                 // half-width of the window.
-                RR = 2 * 140;
+                RR = 280;
                 RR1 = R1;
                 RR2 = R2;
                 RR3 = R3;
@@ -307,7 +307,7 @@ namespace Rhythmics
 
                 // The grouped values below pair each higher LL with the arm count whose tips it
                 // traces, so the radii are fitted to the outermost arm that gets drawn.
-                if ((LL == 4) || (LL == 4 * 6))
+                if ((LL == 4) || (LL == 24))
                 {
                     do
                     {
@@ -741,11 +741,11 @@ namespace Rhythmics
                 if (LL < 11) H = 3; else H = 1;
                 // D sets how many steps one full cycle takes. It is 60 in general, 40 for LL 45 to
                 // 50, and 60 again above 50.
-                if (LL > 44) D = 40; else D = 6 * 10;
-                if (LL > 50) D = 6 * 10;
+                if (LL > 44) D = 40; else D = 60;
+                if (LL > 50) D = 60;
                 // The chain is anchored at the window centre, and YLN is that centre's vertical
                 // coordinate.
-                YLN = YL + 0;
+                YLN = YL;
                 // Z is the number of steps per radian for each arm, so the angle advances by DZ/D
                 // each step. Example: D = 60 and DZ = 3 gives 0.05 rad per step. A negative DZ
                 // makes the arm turn the other way.
@@ -1802,13 +1802,13 @@ namespace Rhythmics
                 TLL = IntToStr(Round(LL));
 
                 // The caption is written over the finished drawing in the top-left corner.
-                TextOut(4 * 1, 2 * 1, "это стихийные ");
-                TextOut(4 * 1, 17 * 1, "2D рисунки циркулями");
-                TextOut(4 * 1, 32 * 1, "пока не одушевленные");
-                TextOut(4 * 1, 47 * 1, "вашим творчеством");
+                TextOut(4, 2, "это стихийные ");
+                TextOut(4, 17, "2D рисунки циркулями");
+                TextOut(4, 32, "пока не одушевленные");
+                TextOut(4, 47, "вашим творчеством");
                 // This x position is fixed for the 574-pixel window, while the next line is placed
                 // from the right-hand edge.
-                TextOut(491 * 1, 2 * 1, "The Seraph\"s");
+                TextOut(491, 2, "The Seraph\"s");
                 // Drawn 67 pixels in from the right-hand edge, so it follows the window width.
                 TextOut(Round(XL) * 2 - 67, 16, "Rhythmics");
                 // Keeps the finished picture on screen for 4 seconds before the next pass clears
