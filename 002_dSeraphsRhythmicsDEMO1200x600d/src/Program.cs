@@ -967,7 +967,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 			S = 35;
 			GraphABC.GraphABC.SetConsoleIO();
 			EK = 1280;
-			// RR, the target reach for the chain, ends up as 300 (line 974), which is half the
+			// RR, the target reach for the chain, ends up as 300 (set below), which is half the
 			// width of one image.
 			RR = 291;
 			WT = 0;
@@ -1701,7 +1701,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						// Arm 1 of the left chain. The y offset is the plain circle term,
 						// -R1*cos(angle). The x offset adds a small wobble, (R1*sin(4*angle) +
 						// R1*cos(4*angle))/SB1, and the left chain subtracts it. The right chain
-						// at 1680 adds the same wobble, so the two images differ only in x. That
+						// below adds the same wobble, so the two images differ only in x. That
 						// horizontal difference is what makes the pair read as stereo.
 						XL1 = XL + -1 * R1 * PABCSystem.PABCSystem.Sin(((1 * N + F1) / Z1)) - (1 * R1 * PABCSystem.PABCSystem.Sin(((4 * N + F1) / Z1)) / SB1 + 1 * R1 * PABCSystem.PABCSystem.Cos(((4 * N + F1) / Z1)) / SB1);
 						YL1 = YLN + -1 * R1 * PABCSystem.PABCSystem.Cos(((1 * N + F1) / Z1));
@@ -1745,7 +1745,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						YL10 = YL9 + -1 * R10 * PABCSystem.PABCSystem.Cos(((1 * N + F10) / Z10));
 						XL10A = XL9A + -1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z10)) - (1 * R10 * PABCSystem.PABCSystem.Sin(((1 * (N + 1) + F10) / Z10) * 1) / SB10 + 1 * R10 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F10) / Z10) * 1) / SB10);
 						YL10A = YL9A + -1 * R10 * PABCSystem.PABCSystem.Cos(((1 * (N + 1) + F10) / Z10));
-						// Mirror of the left chain at 1640. Only the sign in front of the wobble
+						// Mirror of the left chain above. Only the sign in front of the wobble
 						// term changes, so every right joint has the same y as its left partner.
 						// If the two signs matched, the pictures would be identical and the depth
 						// effect would be lost.
