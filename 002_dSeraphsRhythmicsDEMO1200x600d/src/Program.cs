@@ -1066,40 +1066,40 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 					// get a random sign and arm 10 is forced negative. Otherwise arms 1 to 9 are
 					// positive and arm 10 gets a random sign. A negative radius flips that arm by
 					// half a turn.
-					RF = (short)(PABCSystem.PABCSystem.Random(1, 5));
-					if (!(RF == 2)) EC1 = 2; else EC1 = PABCSystem.PABCSystem.Random(1, 2);
+					RF = (short)PABCSystem.PABCSystem.Random(1, 5);
+					if (RF != 2) EC1 = 2; else EC1 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC1 == 1) WC1 = -1;
 					if (EC1 == 2) WC1 = 1;
 					R1 = PABCSystem.PABCSystem.Random(10, 200) * WC1;
-					if (!(RF == 2)) EC2 = 2; else EC2 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC2 = 2; else EC2 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC2 == 1) WC2 = -1;
 					if (EC2 == 2) WC2 = 1;
 					R2 = PABCSystem.PABCSystem.Random(10, 200) * WC2;
-					if (!(RF == 2)) EC3 = 2; else EC3 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC3 = 2; else EC3 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC3 == 1) WC3 = -1;
 					if (EC3 == 2) WC3 = 1;
 					R3 = PABCSystem.PABCSystem.Random(10, 200) * WC3;
-					if (!(RF == 2)) EC4 = 2; else EC4 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC4 = 2; else EC4 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC4 == 1) WC4 = -1;
 					if (EC4 == 2) WC4 = 1;
 					R4 = PABCSystem.PABCSystem.Random(10, 200) * WC4;
-					if (!(RF == 2)) EC5 = 2; else EC5 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC5 = 2; else EC5 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC5 == 1) WC5 = -1;
 					if (EC5 == 2) WC5 = 1;
 					R5 = PABCSystem.PABCSystem.Random(10, 200) * WC5;
-					if (!(RF == 2)) EC6 = 2; else EC6 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC6 = 2; else EC6 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC6 == 1) WC6 = -1;
 					if (EC6 == 2) WC6 = 1;
 					R6 = PABCSystem.PABCSystem.Random(10, 200) * WC6;
-					if (!(RF == 2)) EC7 = 2; else EC7 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC7 = 2; else EC7 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC7 == 1) WC7 = -1;
 					if (EC7 == 2) WC7 = 1;
 					R7 = PABCSystem.PABCSystem.Random(10, 200) * WC7;
-					if (!(RF == 2)) EC8 = 2; else EC8 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC8 = 2; else EC8 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC8 == 1) WC8 = -1;
 					if (EC8 == 2) WC8 = 1;
 					R8 = PABCSystem.PABCSystem.Random(10, 200) * WC8;
-					if (!(RF == 2)) EC9 = 2; else EC9 = PABCSystem.PABCSystem.Random(1, 2);
+					if (RF != 2) EC9 = 2; else EC9 = PABCSystem.PABCSystem.Random(1, 2);
 					if (EC9 == 1) WC9 = -1;
 					if (EC9 == 2) WC9 = 1;
 					R9 = PABCSystem.PABCSystem.Random(10, 200) * WC9;
@@ -1122,7 +1122,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				// RD is 3 about one time in five, which gives every arm a random start phase.
 				// Otherwise all arms start aligned at phase 0. This overrides any phases set in
 				// the branches above.
-				RD = (short)(PABCSystem.PABCSystem.Random(1, 5));
+				RD = (short)PABCSystem.PABCSystem.Random(1, 5);
 				if (RD != 3)
 				{
 					P1 = 0;
@@ -1661,11 +1661,11 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				// K = 283. Over N = 0..K, an arm with speed DZ_i makes about DZ_i whole turns, so
 				// the curve roughly closes on itself. For example, DZ = -7 gives seven turns the
 				// other way.
-				K = (short)(PABCSystem.PABCSystem.Round(6.283185307179586 * D));
+				K = (short)PABCSystem.PABCSystem.Round(2 * PABCSystem.PABCSystem.Pi * D);
 				// P is half of K, round(pi*D), which is 141 for D = 45. The start phase F_i =
 				// round(P * P_i / 2000) therefore ranges from 0 to P steps. At P_i = 2000, F_i =
 				// 141, which turns arm i by pi*DZ_i radians.
-				P = PABCSystem.PABCSystem.Round(3.141592653589793 * D);
+				P = PABCSystem.PABCSystem.Round(PABCSystem.PABCSystem.Pi * D);
 				F1 = PABCSystem.PABCSystem.Round(P * P1 / 2000);
 				F2 = PABCSystem.PABCSystem.Round(P * P2 / 2000);
 				F3 = PABCSystem.PABCSystem.Round(P * P3 / 2000);
@@ -1681,7 +1681,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				GraphABC.GraphABC.ClearWindow();
 				GraphABC.GraphABC.SetWindowTop(WT);
 				GraphABC.GraphABC.SetWindowLeft(WL);
-				GraphABC.GraphABC.Pen().Width = (float)(H);
+				GraphABC.GraphABC.Pen().Width = H;
 				// XL = YL = 300 gives a 1200×600 window. The vertical line at x = 600 splits it
 				// into two halves, with centres at (300, 300) and (900, 300).
 				GraphABC.GraphABC.SetWindowSize(4 * PABCSystem.PABCSystem.Round(XL),2 * PABCSystem.PABCSystem.Round(YL));
@@ -1694,9 +1694,8 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				GraphABC.GraphABC.SetPixel(PABCSystem.PABCSystem.Round(XR),PABCSystem.PABCSystem.Round(YR),System.Drawing.Color.Red);
 				// N runs from 0 to K inclusive, so K+1 segments are drawn. With S = 35 ms per step
 				// and K = 283, one drawing takes roughly ten seconds.
-				short b = (short)K;
 				N = 0;
-				if (!(N > b))
+				if (N <= K)
 					while (true) {
 						// Arm 1 of the left chain. The y offset is the plain circle term,
 						// -R1*cos(angle). The x offset adds a small wobble, (R1*sin(4*angle) +
@@ -1794,7 +1793,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						PABCSystem.PABCSystem.Sleep(S);
 						// The pen width is set again each step so that the width chosen for this
 						// pass stays in force throughout the drawing.
-						GraphABC.GraphABC.Pen().Width = (float)(H);
+						GraphABC.GraphABC.Pen().Width = H;
 						// This block maps LL to which joints get plotted. LL 2 to 10 trace the end
 						// of arm LL. LL 11 to 23 trace two or three different joints. LL 24 to 54
 						// also fill the XLL4 to XLL9 pairs, which are joined to each other at the
@@ -4326,7 +4325,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 						TLL = PABCSystem.PABCSystem.IntToStr(PABCSystem.PABCSystem.Round(LL));
 						// The exit test comes before the increment, so the last segment drawn
 						// starts at N = K.
-						if (!(N < b))
+						if (N >= K)
 							break;
 						N++;
 					}
@@ -4351,7 +4350,7 @@ namespace d.SeraphsRhythmicsDEMO1200x600d
 				PABCSystem.PABCSystem.Sleep(4000);
 				GraphABC.GraphABC.SetConsoleIO();
 				// Chooses the branch for the next pass. See the note at the top of the loop.
-				ZC = (short)(PABCSystem.PABCSystem.Random(1, 5));
+				ZC = (short)PABCSystem.PABCSystem.Random(1, 5);
 			}
 		}
 	}
